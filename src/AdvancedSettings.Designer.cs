@@ -108,7 +108,7 @@ namespace TLSConnectivityChecker
             this.radioProxy2.Name = "radioProxy2";
             this.radioProxy2.Size = new System.Drawing.Size(166, 17);
             this.radioProxy2.TabIndex = 1;
-            this.radioProxy2.Text = "User Internet Explorer settings";
+            this.radioProxy2.Text = "Use Internet Explorer settings";
             this.radioProxy2.UseVisualStyleBackColor = true;
             // 
             // radioProxy3
