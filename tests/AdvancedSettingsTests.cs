@@ -50,6 +50,15 @@ namespace TLSConnectivityChecker.Tests
             }
         }
 
+        private static void AssertHandedBack(AdvancedSettings dialog, int choice, string server, int port, string username, string password)
+        {
+            Assert.Equal(choice, dialog.ProxyChoice);
+            Assert.Equal(server, dialog.ProxyServer);
+            Assert.Equal(port, dialog.ProxyPort);
+            Assert.Equal(username, dialog.ProxyUsername);
+            Assert.Equal(password, dialog.ProxyPassword);
+        }
+
         /// <summary>Shows the dialog modally and runs act once it is shown; act must close it, and a failure closes it.</summary>
         private static DialogResult Show(AdvancedSettings dialog, Action act)
         {
@@ -102,11 +111,7 @@ namespace TLSConnectivityChecker.Tests
                     Click(dialog, "btnOK");
                 });
                 Assert.Equal(DialogResult.OK, result);
-                Assert.Equal(2, dialog.ProxyChoice);
-                Assert.Equal("proxy.example", dialog.ProxyServer);
-                Assert.Equal(8888, dialog.ProxyPort);
-                Assert.Equal("alice", dialog.ProxyUsername);
-                Assert.Equal("secret", dialog.ProxyPassword);
+                AssertHandedBack(dialog, 2, "proxy.example", 8888, "alice", "secret");
             }
 
             string[] options = { "radioProxy1", "radioProxy2" };
@@ -120,11 +125,7 @@ namespace TLSConnectivityChecker.Tests
                         Click(dialog, "btnOK");
                     });
                     Assert.Equal(DialogResult.OK, result);
-                    Assert.Equal(choice, dialog.ProxyChoice);
-                    Assert.Equal(string.Empty, dialog.ProxyServer);
-                    Assert.Equal(8080, dialog.ProxyPort);
-                    Assert.Equal(string.Empty, dialog.ProxyUsername);
-                    Assert.Equal(string.Empty, dialog.ProxyPassword);
+                    AssertHandedBack(dialog, choice, string.Empty, 8080, string.Empty, string.Empty);
                 }
             }
         }
@@ -198,11 +199,7 @@ namespace TLSConnectivityChecker.Tests
                         cancel(dialog);
                     });
                     Assert.Equal(DialogResult.Cancel, result);
-                    Assert.Equal(2, dialog.ProxyChoice);
-                    Assert.Equal("old.example", dialog.ProxyServer);
-                    Assert.Equal(3128, dialog.ProxyPort);
-                    Assert.Equal("olduser", dialog.ProxyUsername);
-                    Assert.Equal("oldpass", dialog.ProxyPassword);
+                    AssertHandedBack(dialog, 2, "old.example", 3128, "olduser", "oldpass");
                 }
             }
         }
