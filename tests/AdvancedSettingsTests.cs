@@ -181,6 +181,28 @@ namespace TLSConnectivityChecker.Tests
         }
 
         [Fact]
+        public void OpeningFailsUnlessThePortLiesWithinTheFieldsRange()
+        {
+            using (AdvancedSettings dialog = Earlier(2))
+            {
+                dialog.ProxyPort = 65535;
+                Show(dialog, () =>
+                {
+                    Assert.Equal(65535m, Find<NumericUpDown>(dialog, "numProxyPort").Value);
+                    dialog.DialogResult = DialogResult.Cancel;
+                });
+            }
+
+            // Under Mono the Load error is printed, the dialog is disposed and ShowDialog throws.
+            using (AdvancedSettings dialog = Earlier(2))
+            {
+                dialog.ProxyPort = 65536;
+                Assert.ThrowsAny<Exception>(() => Show(dialog, () => dialog.DialogResult = DialogResult.Cancel));
+                AssertHandedBack(dialog, 2, "old.example", 65536, "olduser", "oldpass");
+            }
+        }
+
+        [Fact]
         public void CancelByButtonOrEscLeavesTheEarlierValues()
         {
             Action<AdvancedSettings>[] cancels =
